@@ -1,0 +1,13 @@
+using System;
+
+namespace _05.UnicodeSmbolWithNumber
+{
+    class Program
+    {
+        static void Main()
+        {
+            char str = '\u0048';
+            Console.WriteLine("H is same like {0}", str);
+        }
+    }
+}
