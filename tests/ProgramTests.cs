@@ -86,6 +86,20 @@ public class ProgramTests
         Assert.Equal(expected, Run(program, input));
     }
 
+    [Fact]
+    public void ReadOddLinesWritesTheFileAndPrintsItsOddLines()
+    {
+        string root = Directory.CreateTempSubdirectory().FullName;
+        Directory.CreateDirectory(Path.Combine(root, "UsingFiles"));
+        string workingDirectory = Directory.CreateDirectory(Path.Combine(root, "bin", "Debug")).FullName;
+
+        string output = Run("001_part", workingDirectory: workingDirectory);
+
+        Assert.Equal(string.Concat(Enumerable.Range(0, 10).Select(i => $"Line {2 * i + 1}\n")), output);
+        Assert.Equal(Enumerable.Range(0, 20).Select(i => $"Line {i}"), File.ReadAllLines(Path.Combine(root, "UsingFiles", "01.ReadOddLines.txt")));
+        Directory.Delete(root, true);
+    }
+
     [Theory]
     [InlineData(1, 2, 3)]
     [InlineData(1, 3, 2)]

@@ -6,6 +6,7 @@ class Program
 {
     static void Main()
     {
+        Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
         // Relative to the working directory, so the file lands two levels above it.
         string path = "../../UsingFiles/01.ReadOddLines.txt";
 
