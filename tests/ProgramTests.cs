@@ -74,6 +74,7 @@ public class ProgramTests
     [InlineData("036_08GreatestCommonDivisor", "0\n5\n", "Please enter first number: Please enter second number: 5\n0\nGreatest common divisor is 5\n")]
     [InlineData("037_part", "101\n", "Enter binary number: 5\n")]
     [InlineData("037_part", "121\n", "Enter binary number: Invalid binary number!\n0\n")]
+    [InlineData("038_09PrintIsoscelesTriangle", "", "    ©    \n   © ©   \n  ©   ©  \n © © © ©\n")]
     [InlineData("039_10CalculateBonusScore", "5\n", "Enter value in range [1-9]: 500\n")]
     [InlineData("039_10CalculateBonusScore", "10\n", "Enter value in range [1-9]: Please enter value between 1-9\n")]
     [InlineData("040_part", "6\n1\n-5\n4\n3\n2\n1\n", "Lenght of array is: 4 3 2 1 Best sum is: 10\n")]

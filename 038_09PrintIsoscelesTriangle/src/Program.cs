@@ -12,7 +12,7 @@ namespace _09.PrintIsoscelesTriangle
         /// </summary>
         private static void Main()
         {
-            Console.OutputEncoding = System.Text.Encoding.Unicode;
+            Console.OutputEncoding = System.Text.Encoding.UTF8;
             // Each string holds two rows split by a newline, giving four rows.
             Console.WriteLine("    ©    \n   © ©   ");
             Console.WriteLine("  ©   ©  \n © © © ©");
