@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using Xunit;
 
@@ -12,22 +14,31 @@ public class ProgramTests
     /// Starts a program as its user does, `dotnet &lt;folder&gt;.dll`, from the test's output folder
     /// unless another working directory is given.
     /// </summary>
-    static Process Start(string program, string workingDirectory = null)
+    static Process Start(string program, string workingDirectory = null, string httpProxy = null, string argument = null)
     {
-        var info = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, program + ".dll"))
+        var arguments = new List<string> { Path.Combine(AppContext.BaseDirectory, program + ".dll") };
+        if (argument != null)
+        {
+            arguments.Add(argument);
+        }
+        var info = new ProcessStartInfo("dotnet", arguments)
         {
             WorkingDirectory = workingDirectory ?? AppContext.BaseDirectory,
             RedirectStandardInput = true,
             RedirectStandardOutput = true,
             StandardOutputEncoding = Encoding.UTF8,
         };
+        if (httpProxy != null)
+        {
+            info.Environment["http_proxy"] = httpProxy;
+        }
         return Process.Start(info);
     }
 
     /// <summary>Writes the input to the program's standard input, closes it and returns all it prints.</summary>
-    static string Run(string program, string input = "", string workingDirectory = null)
+    static string Run(string program, string input = "", string workingDirectory = null, string httpProxy = null)
     {
-        using var process = Start(program, workingDirectory);
+        using var process = Start(program, workingDirectory, httpProxy);
         process.StandardInput.Write(input);
         process.StandardInput.Close();
         string output = process.StandardOutput.ReadToEnd();
@@ -99,6 +110,25 @@ public class ProgramTests
         Assert.Equal(string.Concat(Enumerable.Range(0, 10).Select(i => $"Line {2 * i + 1}\n")), output);
         Assert.Equal(Enumerable.Range(0, 20).Select(i => $"Line {i}"), File.ReadAllLines(Path.Combine(root, "UsingFiles", "01.ReadOddLines.txt")));
         Directory.Delete(root, true);
+    }
+
+    [Fact]
+    public void DownloadSavesTheLogoServedByTheStandIn()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        string port = ((IPEndPoint)probe.LocalEndpoint).Port.ToString();
+        probe.Stop();
+        using var server = Start("DevBg", argument: port);
+        server.StandardOutput.ReadLine();
+        string folder = Directory.CreateTempSubdirectory().FullName;
+
+        string output = Run("033_part", workingDirectory: folder, httpProxy: $"http://127.0.0.1:{port}");
+        server.Kill();
+
+        Assert.Equal("Job is DONE!\n", output);
+        Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "www", "img", "Logo-BASD.jpg")), File.ReadAllBytes(Path.Combine(folder, "Logo-BASD.jpg")));
+        Directory.Delete(folder, true);
     }
 
     [Theory]
