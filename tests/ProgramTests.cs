@@ -47,6 +47,9 @@ public class ProgramTests
     }
 
     [Theory]
+    [InlineData("002_04SortNumbers", "2\n2\n5\n", "2\n2\n5\n")]
+    [InlineData("002_04SortNumbers", "5\n5\n2\n", "2\n5\n5\n")]
+    [InlineData("002_04SortNumbers", "2\n5\n2\n", "2\n2\n5\n")]
     [InlineData("003_part", "1F\n", "Enter hexadecimal number: 11111\n")]
     [InlineData("003_part", "1G\n", "Enter hexadecimal number: 10048\n")]
     [InlineData("004_part", "", "We are living in a YELLOW SUBMARINE . We don't have ANYTHING else.\n")]

@@ -14,7 +14,7 @@ namespace _04.SortNumbers
             int maxOne = 0;
             int maxTwo = 0;
             int maxThree = 0;
-            if (a < b && b < c)
+            if (a <= b && b <= c)
             {
                 maxOne = a;
                 maxTwo = b;
@@ -39,14 +39,14 @@ namespace _04.SortNumbers
                 maxThree = a;
 
             }
-            else if (c < b && b < a)
+            else if (c <= b && b <= a)
             {
                 maxOne = c;
                 maxTwo = b;
                 maxThree = a;
 
             }
-            else if (a < c && c < b)
+            else if (a <= c && c < b)
             {
                 maxOne = a;
                 maxTwo = c;
