@@ -92,6 +92,7 @@ public class ProgramTests
     [InlineData("039_10CalculateBonusScore", "5\n", "Enter value in range [1-9]: 500\n")]
     [InlineData("039_10CalculateBonusScore", "10\n", "Enter value in range [1-9]: Please enter value between 1-9\n")]
     [InlineData("040_part", "6\n1\n-5\n4\n3\n2\n1\n", "Lenght of array is: 4 3 2 1 Best sum is: 10\n")]
+    [InlineData("040_part", "3\n1\n2\n3\n", "Lenght of array is: 1 2 3 Best sum is: 6\n")]
     [InlineData("041_part", "a,b,b,b,c,c\n", "Enter array, values sepaartet with comma\nb b b ")]
     [InlineData("042_10EmployeeInformations", "", "PetarIvanov25m870402170027560000\n")]
     [InlineData("043_part", "", "abba\nlamal\nexe\n")]

@@ -19,9 +19,9 @@ class Program
                             //sum je trenutna suma cetiri uzastopna elementa. U for loop gledamo koja cetvorka ima najvecu sumu
                             //bIndex nam oznacava index od kojeg mjesta trebamo zbrajat elemente
 
-		for (int i = 0; i <= len - 4; i++)
+		for (int i = 0; i <= Math.Max(len - 4, 0); i++)
 		{
-			for (int j = i; j < i + 4; j++)
+			for (int j = i; j < i + 4 && j < len; j++)
 			{
 				sum += arrayList[j];
 			}
@@ -36,7 +36,7 @@ class Program
 			// Reset so the next window starts its sum from zero.
 			sum = 0;
 		}
-		for (int i = bIndex; i < bIndex + 4; i++)
+		for (int i = bIndex; i < bIndex + 4 && i < len; i++)
 		{
 
 			Console.Write(arrayList[i]);
