@@ -81,6 +81,7 @@ public class ProgramTests
     [InlineData("028_03FindBiggestNumber", "4\n4\n4\n", "Varible are equals.\n")]
     [InlineData("029_04PrintSomeNumbers", "", "1\n101\n1001\n")]
     [InlineData("030_part", "3,2,3,4,2,2,4\n", "Enter array, values sepaartet with comma\n2 3 4 ")]
+    [InlineData("030_part", "1,3,5,2\n", "Enter array, values sepaartet with comma\n1 3 5 ")]
     [InlineData("032_12PrintMyAge", "20\n", "My age is: My age after 10 years will be 30.\n")]
     [InlineData("034_part", "", "abcdedsa\n\n")]
     [InlineData("035_13ExerciseWithNULL", "", "Integer varible: 0 and double varible: 0.\n")]

@@ -14,7 +14,7 @@ class Program
         {
             int current = int.Parse(splitArray[i]);
             int next = int.Parse(splitArray[i + 1]);
-            if (current + 1 == next)
+            if (current < next)
             {
                 counter++;
             }
