@@ -52,7 +52,7 @@ public class ProgramTests
     [InlineData("002_04SortNumbers", "2\n5\n2\n", "2\n2\n5\n")]
     [InlineData("003_part", "1F\n", "Enter hexadecimal number: 11111\n")]
     [InlineData("003_part", "1G\n", "Enter hexadecimal number: 10048\n")]
-    [InlineData("004_part", "", "We are living in a YELLOW SUBMARINE . We don't have ANYTHING else.\n")]
+    [InlineData("004_part", "", "We are living in a YELLOW SUBMARINE. We don't have ANYTHING else.\n")]
     [InlineData("005_part", "5\n", "Enter number: 0000000000000101\n")]
     [InlineData("005_part", "-1\n", "Enter number: 1111111111111111\n")]
     [InlineData("007_15ChangeBitPlace", "8\n", "Please enter number n= 16777216\n")]

@@ -12,7 +12,7 @@ class Program
         int upperCaseStartIndex = 0;
         int upperCaseEndIndex = 0;
 
-        //Swapping the tags with whitespaces
+        //Swapping the start tags with whitespaces and the end tags with '\0'
         while (true)
         {
             // Searches run on the unchanged str, so found positions stay valid while arr is
@@ -33,8 +33,9 @@ class Program
                     arr[i] = char.ToUpper(arr[i]);
                 }
 
-                // Markers are overwritten with spaces rather than removed, so arr keeps its length
-                // and indices. The regex below collapses the extra spaces.
+                // Markers are overwritten rather than removed, so arr keeps its length and indices:
+                // the start marker with spaces, which the regex below collapses, and the end marker
+                // with '\0', which is dropped, so no space is left before a following period.
                 for (int i = upperCaseStartIndex; i < upperCaseStartIndex + upperCaseStart.Length; i++)
                 {
                     arr[i] = ' ';
@@ -42,13 +43,13 @@ class Program
 
                 for (int i = upperCaseEndIndex; i < upperCaseEndIndex + upperCaseEnd.Length; i++)
                 {
-                    arr[i] = ' ';
+                    arr[i] = '\0';
                 }
             }
         }
 
         //Output the final string
-        string output = new string(arr);
+        string output = new string(arr).Replace("\0", "");
         // We use a regular expression to remove all multiple whitespaces
         string finalString = Regex.Replace(output, @"\s+", " ");
 
