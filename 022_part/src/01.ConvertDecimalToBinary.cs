@@ -6,8 +6,8 @@ class Program
 	static void Main()
 	{
 		Console.Write("Enter decimal number: ");
-		int number = int.Parse(Console.ReadLine());
-		List<int> reminders = new List<int>();
+		uint number = (uint)int.Parse(Console.ReadLine());
+		List<uint> reminders = new List<uint>();
 		while (number != 0)
 		{
 			// Remainders come out least significant digit first; e.g. 6 gives 0,1,1, reversed
