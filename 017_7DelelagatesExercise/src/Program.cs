@@ -1,5 +1,3 @@
-using System.Threading;
-
 namespace _7.DelelagatesExercise
 {
     public delegate void TimerDelegate(int interval);
