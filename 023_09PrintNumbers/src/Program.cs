@@ -12,15 +12,13 @@ namespace _09.PrintNumbers
             {
                 if (i % 2 == 0)
                 {
-                    int num1 = i + 2;
-                    Console.WriteLine("{0}", num1);
+                    Console.WriteLine("{0}", i + 2);
                 }
                 else
                 {
                     // Simplifies to -(i + 2): for odd i like 3, 3 - 8 gives -5, so magnitudes
                     // follow the even lines.
-                    int num2 = i - (2 * i + 2);
-                    Console.WriteLine("{0}", num2);
+                    Console.WriteLine("{0}", i - (2 * i + 2));
                 }
                 i++;
             }

@@ -9,8 +9,7 @@ namespace _04.PrintSomeNumbers
             short[] numbers = new short[3] { 1, 101, 1001 };
             foreach (var num in numbers)
             {
-                short number = num;
-                Console.WriteLine("{0}", number);
+                Console.WriteLine("{0}", num);
             }
         }
     }
