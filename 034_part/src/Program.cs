@@ -14,7 +14,7 @@ class Program
         {
             if (c != input[i + 1])
             {
-                sb.Append(c.ToString());
+                sb.Append(c);
                 c = input[i + 1];
             }
         }
