@@ -16,7 +16,7 @@ namespace _10.CalculateSumWithAccuracy
                 i++;
                 previousSum = newSum;
                 // Division is floating point because i is a double.
-                newSum = previousSum + 1 / (i);
+                newSum = previousSum + 1 / i;
                 Console.WriteLine(newSum);
             }
             Console.WriteLine("Result of sum is: {0:#.000}", newSum);
