@@ -6,8 +6,8 @@ namespace _05.UnicodeSmbolWithNumber
     {
         static void Main()
         {
-            char str = '\u0048';
-            Console.WriteLine("H is same like {0}", str);
+            char symbol = '\u0048';
+            Console.WriteLine("H is same like {0}", symbol);
         }
     }
 }
