@@ -11,57 +11,57 @@ namespace _04.SortNumbers
             int c = int.Parse(Console.ReadLine());
 
 
-            int maxOne = 0;
-            int maxTwo = 0;
-            int maxThree = 0;
+            int smallest = 0;
+            int middle = 0;
+            int largest = 0;
             if (a <= b && b <= c)
             {
-                maxOne = a;
-                maxTwo = b;
-                maxThree = c;
+                smallest = a;
+                middle = b;
+                largest = c;
             }
             else if (b < a && a < c)
             {
-                maxOne = b;
-                maxTwo = a;
-                maxThree = c;
+                smallest = b;
+                middle = a;
+                largest = c;
             }
             else if (c < a && a < b)
             {
-                maxOne = c;
-                maxTwo = a;
-                maxThree = b;
+                smallest = c;
+                middle = a;
+                largest = b;
             }
             else if (b < c && c < b)
             {
-                maxOne = b;
-                maxTwo = c;
-                maxThree = a;
+                smallest = b;
+                middle = c;
+                largest = a;
 
             }
             else if (c <= b && b <= a)
             {
-                maxOne = c;
-                maxTwo = b;
-                maxThree = a;
+                smallest = c;
+                middle = b;
+                largest = a;
 
             }
             else if (a <= c && c < b)
             {
-                maxOne = a;
-                maxTwo = c;
-                maxThree = b;
+                smallest = a;
+                middle = c;
+                largest = b;
 
             }
             else if (a > b && b < c)
             {
-                maxOne = b;
-                maxTwo = c;
-                maxThree = a;
+                smallest = b;
+                middle = c;
+                largest = a;
 
             }
 
-            Console.WriteLine("{0}\n{1}\n{2}", maxOne, maxTwo, maxThree);
+            Console.WriteLine("{0}\n{1}\n{2}", smallest, middle, largest);
 
 
         }
