@@ -17,7 +17,7 @@ namespace _08.GreatestCommonDivisor
             var number2 = int.Parse(Console.ReadLine());
 
             int currentNumber = 0;
-            int gcd;
+            int remainder;
 
             // Swapping puts the larger value in number1, so the first remainder is taken by the
             // smaller.
@@ -32,14 +32,14 @@ namespace _08.GreatestCommonDivisor
             Console.WriteLine(number2);
 
             // A zero divisor would throw, so zero skips the loop and number1 is reported.
-            gcd = number2 == 0 ? 0 : number1 % number2;
+            remainder = number2 == 0 ? 0 : number1 % number2;
 
             // For 48 and 18: remainders 12, 6, 0, leaving 6 in number2.
-            while (gcd != 0)
+            while (remainder != 0)
             {
                 number1 = number2;
-                number2 = gcd;
-                gcd = number1 % number2;
+                number2 = remainder;
+                remainder = number1 % number2;
             }
 
             Console.WriteLine("Greatest common divisor is {0}", number2 == 0 ? number1 : number2);
