@@ -7,11 +7,11 @@ class Program
 		Console.Write("Lenght of array is: ");
 		var len = int.Parse(Console.ReadLine());
 
-		int[] arrayList = new int[len];
+		int[] numbers = new int[len];
 
 		for (int i = 0; i < len; i++)
 		{
-			arrayList[i] = int.Parse(Console.ReadLine());
+			numbers[i] = int.Parse(Console.ReadLine());
 		}
 
 		// bestSum starts at int.MinValue so a window of all negative numbers can still be chosen.
@@ -23,7 +23,7 @@ class Program
 		{
 			for (int j = i; j < i + 4 && j < len; j++)
 			{
-				sum += arrayList[j];
+				sum += numbers[j];
 			}
 
 			// The strict comparison keeps the earliest window when two windows have equal sums.
@@ -39,7 +39,7 @@ class Program
 		for (int i = bIndex; i < bIndex + 4 && i < len; i++)
 		{
 
-			Console.Write(arrayList[i]);
+			Console.Write(numbers[i]);
 			Console.Write(" ");
 		}
 
