@@ -5,17 +5,17 @@ class Program
     static void Main()
     {
         Console.WriteLine("Enter array, values sepaartet with comma");
-        string n = Console.ReadLine();
-        string[] nArr = n.Split(',');
+        string input = Console.ReadLine();
+        string[] values = input.Split(',');
         int maxLen = 0;
         int maxI = 0;
         // Len counts equal neighbour pairs, so a run is Len+1 long; with no pairs, only the first
         // value prints.
         int Len = 0;
         int i;
-        for (i = 0; i < nArr.Length - 1; i++)
+        for (i = 0; i < values.Length - 1; i++)
         {
-            if (nArr[i] == nArr[i + 1])
+            if (values[i] == values[i + 1])
             {
                 Len++;
             }
@@ -33,7 +33,7 @@ class Program
         i = maxI - maxLen;
         for (; i <= maxI; i++)
         {
-            Console.Write("{0} ", nArr[i]);
+            Console.Write("{0} ", values[i]);
         }
     }
 }
